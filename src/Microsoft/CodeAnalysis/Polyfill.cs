@@ -8,7 +8,7 @@ namespace Microsoft.CodeAnalysis
     /// </summary>
     [Embedded]
     [AttributeUsage(
-        AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Structure | AttributeTargets.Enum |
+        AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Struct | AttributeTargets.Enum |
         AttributeTargets.Delegate, Inherited = false)]
     internal sealed class EmbeddedAttribute : Attribute;
 }
