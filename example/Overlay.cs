@@ -1,5 +1,5 @@
 // Does the part of the mapping tools overlay that hosts a tab: it draws the tab for a few frames
-// in a headless ImGui context and returns what the tab drew in the frame where the text is typed.
+// in a headless ImGui context and returns what the tab drew in the last frame, after the text is typed.
 using Celeste;
 using Celeste.Mod.MappingUtils.ImGuiHandlers;
 using ImGuiNET;
