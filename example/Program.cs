@@ -1,1 +1,1 @@
-Console.WriteLine(Overlay.Show(new Celeste.Mod.ILHookDebugger.MappingUtils.FrostyPrintingPod(), args[0]));
+Console.WriteLine(Overlay.Show(new Celeste.Mod.ILHookDebugger.MappingUtils.ILHookDebuggerTab(), args[0]));

@@ -8,7 +8,7 @@ public class Tests
     [Fact]
     public void TabListsTheTypedTypesMethods() =>
         Assert.Equal(["{ Celeste.Level } Type", "Celeste.Level..ctor()"],
-            Overlay.Show(new FrostyPrintingPod(), "Celeste.Level").Split('\n', StringSplitOptions.RemoveEmptyEntries));
+            Overlay.Show(new ILHookDebuggerTab(), "Celeste.Level").Split('\n', StringSplitOptions.RemoveEmptyEntries));
 
     [Fact]
     public void MethodNameForDBUsesShortParameterTypeNames()

@@ -9,7 +9,7 @@ namespace Celeste.Mod.ILHookDebugger.MappingUtils;
 /// <summary>
 /// Tab shown in the mapping tools overlay; it holds no drawing logic and hands rendering to MiGui.
 /// </summary>
-public class FrostyPrintingPod : Tab
+public class ILHookDebuggerTab : Tab
 {
     /// <inheritdoc />
     public override string Name => "ILHookDebugger";
