@@ -8,7 +8,7 @@ using MonoMod.Utils;
 
 namespace Celeste.Mod.ILHookDebugger.MappingUtils;
 
-static class Helpery
+static class Helpers
 {
     private static readonly Lazy<HashSet<char>> invalidFileName = new(() =>
     {
